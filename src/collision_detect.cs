@@ -18,9 +18,10 @@ public class collision_detect : MonoBehaviour {
 	}
 
 	public void OnCollisionEnter(Collision col){
-		// Only obstacles tagged engel or TrafficCar end the run, and never in free mode. Nothing
-		// here changes carpma.
+		// Only obstacles tagged engel or TrafficCar count as crashes. Each one raises carpma, and
+		// it ends the run, but never in free mode.
 		if(col.gameObject.tag == "engel" || col.gameObject.tag == "TrafficCar"){
+			carpma++;
 			if(menu.free_mode == false){
 				gameOver = true;
 			}
