@@ -49,8 +49,7 @@ public static class Host
 				else output.WriteLine("no key " + rest);
 				break;
 			case "hit":
-				GameObject obstacle = new GameObject(rest) { tag = rest };
-				Use("car", car => Engine.Send(car, "OnCollisionEnter", new Collision { gameObject = obstacle }));
+				Use("car", car => Engine.Send(car, "OnCollisionEnter", new Collision { gameObject = new GameObject(rest) { tag = rest } }));
 				break;
 			case "enter":
 			case "exit":
