@@ -29,8 +29,6 @@ namespace UnityEngine
 
 		public override int GetHashCode() { return base.GetHashCode(); }
 
-		public override string ToString() { return name; }
-
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
 			GameObject copy = Engine.Copy((GameObject)original, null);
