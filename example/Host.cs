@@ -104,7 +104,8 @@ public static class Host
 			string line = "  " + c.GetType().Name;
 			foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static))
 			{
-				string value = f.FieldType == typeof(string) ? (string)f.GetValue(f.IsStatic ? null : c) ?? "" : Text(f.GetValue(f.IsStatic ? null : c));
+				object field = f.GetValue(f.IsStatic ? null : c);
+				string value = f.FieldType == typeof(string) ? (string)field ?? "" : Text(field);
 				if (value != null) line += " " + f.Name + "=" + value;
 			}
 			output.WriteLine(line);

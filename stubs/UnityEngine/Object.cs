@@ -90,6 +90,7 @@ namespace UnityEngine
 			if (c is Transform t)
 			{
 				t.parent = transform.parent;
+				transform.parent = null;
 				transform = t;
 			}
 			else components.Add(c);
