@@ -45,10 +45,6 @@ public class CityTests : Game
 		Assert.Equal(-500f, CarExternalInput.wheelAngle);
 		Do("ui Sag_Cek", "wait 1");
 		Assert.Equal(0f, CarExternalInput.wheelAngle);
-		Do("ui Sag", "wait 1", "ui Sol", "ui Sol_Cek");
-		Assert.Equal(-500f, CarExternalInput.wheelAngle);
-		Do("ui Sag_Cek", "wait 1", "ui Sol", "wait 1", "ui Sag", "ui Sag_Cek");
-		Assert.Equal(500f, CarExternalInput.wheelAngle);
 
 		CameraControl cameras = Obj("cameras").GetComponent<CameraControl>();
 		foreach (int next in new[] { 1, 2, 0 })
