@@ -34,7 +34,7 @@ public class button : MonoBehaviour {
 	public void OnEnable(){
 		// Car is looked up on this same GameObject and stays null if no CarControl is attached;
 		// the handlers below only use static fields, not Car.
-		Car = GetComponent(typeof(CarControl)) as CarControl;
+		Car = GetComponent<CarControl>();
 	}
 
 	// Use this for initialization
@@ -68,11 +68,9 @@ public class button : MonoBehaviour {
 	/// </summary>
 	public void Gaz()
 	{
-		bool rTrue = true;
-
 		if (vitesDurumu == false) {
 			CarMain.gaz = 1;
-		} else if(vitesDurumu == rTrue){
+		} else if(vitesDurumu == true){
 			CarMain.fren = 1;
 		}
 	}

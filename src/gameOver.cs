@@ -26,8 +26,6 @@ public class gameOver : MonoBehaviour {
 	// Update is called once per frame
 	public void Update () {
 
-        int sifir = 0;
-
 		if(collision_detect.gameOver == true || timer.time_is_up == true){
 
 			// Inputs are zeroed every frame, not once, so a button still held cannot push the car
@@ -36,9 +34,9 @@ public class gameOver : MonoBehaviour {
 			
 			CarExternalInput.wheelAngle = 0;
 			
-			CarMain.gaz = sifir;
-			CarMain.fren = sifir;
-			CarMain.elFreni = sifir;		
+			CarMain.gaz = 0;
+			CarMain.fren = 0;
+			CarMain.elFreni = 0;		
 			
 			controlCanvas.SetActive(false);
 			

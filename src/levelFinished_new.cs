@@ -40,12 +40,7 @@ public class levelFinished_new : MonoBehaviour
 	/// </summary>
 	public virtual void finished()
 	{
-		bool delegate_degiskeni = true;
-		
-		int izin_vermek_icin = 0;
-			// EndGameState is compared with delegate_degiskeni, which is always true, so this is a
-			// plain test that the end state is set.
-			if(EndStateControl.EndGameState == delegate_degiskeni)
+			if(EndStateControl.EndGameState == true)
 			{
 				// All three must hold in the same frame: the level has ended, the car's body is
 				// moving under 0.1 units per second, and no crash was flagged. A car still rolling
@@ -63,8 +58,7 @@ public class levelFinished_new : MonoBehaviour
 					// after control is disabled below.
 					CarExternalInput.wheelBeingHeld = false;
 					CarExternalInput.wheelAngle = 0;
-					// elFreni is set to 0 through izin_vermek_icin, which is always 0 here.
-					CarMain.elFreni = (int) izin_vermek_icin;
+					CarMain.elFreni = 0;
 					control.SetActive(false); // karakter kontrolunu devredisi birak
 					
 					// Each level flag is tested on its own, not as an else-if chain. If more than

@@ -90,9 +90,8 @@ public class menu : MonoBehaviour
 		// Ride height is kept as the raw local y of basma, so the slider range is the range of
 		// that offset. For example, a slider value of -0.1 lowers basma by 0.1 units below its
 		// saved origin of 0.
-		float y = PlayerPrefs.GetFloat("basma", 0f);
 		Vector3 localPosition = basma.localPosition;
-		localPosition.y = y;
+		localPosition.y = PlayerPrefs.GetFloat("basma", 0f);
 		basma.localPosition = localPosition;
 		// Setting slider.value may fire its change event, which can run slid and write the same
 		// value back. That is harmless only because slid saves exactly what was read here.
@@ -115,46 +114,46 @@ public class menu : MonoBehaviour
 		// Colour codes match Renk_1 to Renk_10 one for one. A code of 0 or any unknown value
 		// leaves the material as it is, so the last colour set on the shared material stays in
 		// place.
-		int @int = PlayerPrefs.GetInt("renk", 0);
-		if (@int == 1)
+		int renk = PlayerPrefs.GetInt("renk", 0);
+		if (renk == 1)
 		{
 			renk_materyal.color = new Color32(byte.MaxValue, byte.MaxValue, byte.MaxValue, byte.MaxValue);
 		}
-		else if (@int == 2)
+		else if (renk == 2)
 		{
 			// Code 2 sets alpha to 0 as well as black. Code 3 uses alpha 125, which is about 0.49.
 			// Whether either of these shows as see-through depends on the shader.
 			renk_materyal.color = new Color32(0, 0, 0, 0);
 		}
-		else if (@int == 3)
+		else if (renk == 3)
 		{
 			renk_materyal.color = new Color32(125, 125, 125, 125);
 		}
-		else if (@int == 4)
+		else if (renk == 4)
 		{
 			renk_materyal.color = new Color32(byte.MaxValue, 0, 0, byte.MaxValue);
 		}
-		else if (@int == 5)
+		else if (renk == 5)
 		{
 			renk_materyal.color = new Color32(0, 0, byte.MaxValue, byte.MaxValue);
 		}
-		else if (@int == 6)
+		else if (renk == 6)
 		{
 			renk_materyal.color = new Color32(0, byte.MaxValue, 0, byte.MaxValue);
 		}
-		else if (@int == 7)
+		else if (renk == 7)
 		{
 			renk_materyal.color = new Color32(byte.MaxValue, byte.MaxValue, 0, byte.MaxValue);
 		}
-		else if (@int == 8)
+		else if (renk == 8)
 		{
 			renk_materyal.color = new Color32(0, byte.MaxValue, byte.MaxValue, byte.MaxValue);
 		}
-		else if (@int == 9)
+		else if (renk == 9)
 		{
 			renk_materyal.color = new Color32(byte.MaxValue, 0, byte.MaxValue, byte.MaxValue);
 		}
-		else if (@int == 10)
+		else if (renk == 10)
 		{
 			// Colour components 255 and 125 map to 1.0 and about 0.49 as floats, so code 10 gives
 			// (1, 0.49, 0).
@@ -351,9 +350,8 @@ public class menu : MonoBehaviour
 	/// </summary>
 	public virtual void slid()
 	{
-		float value = slider.value;
 		Vector3 localPosition = basma.localPosition;
-		localPosition.y = value;
+		localPosition.y = slider.value;
 		basma.localPosition = localPosition;
 		PlayerPrefs.SetFloat("basma", slider.value);
 	}

@@ -14,7 +14,7 @@ public class okk : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		hedef = GameObject.Find("finish").GetComponent(typeof(Transform)) as Transform;
+		hedef = GameObject.Find("finish").GetComponent<Transform>();
 	}
 
 	public virtual void Update()

@@ -112,7 +112,7 @@ namespace UnityEngine
 
 		public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
 
-		public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
+		public T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
 
 		internal Component Copy(GameObject owner)
 		{
