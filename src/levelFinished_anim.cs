@@ -29,11 +29,11 @@ public class levelFinished_anim : MonoBehaviour {
 		
 		// The design-time scale is saved first, then the star is blown up to 40x so it can bounce
 		// back down to its original size.
-		Vector3 old2 = star1.transform.localScale;			
+		Vector3 oldScale = star1.transform.localScale;			
 		star1.transform.localScale = new Vector3(40,40,1);			
 		// The Image is made visible only when the tween starts via the onstart callback, so the
 		// oversized star is not seen during the delay.
-		iTween.ScaleTo(star1, iTween.Hash("scale", old2, "time",0.4f,"easetype",iTween.EaseType.easeInOutBounce,"delay",1.0f,"onstart", "EnableStar1Render","onstarttarget",gameObject));
+		iTween.ScaleTo(star1, iTween.Hash("scale", oldScale, "time",0.4f,"easetype",iTween.EaseType.easeInOutBounce,"delay",1.0f,"onstart", "EnableStar1Render","onstarttarget",gameObject));
 	}
 	
 	public void yildiz_2(){
@@ -41,13 +41,13 @@ public class levelFinished_anim : MonoBehaviour {
 		star2.SetActive(true);
 		
 		// Each star is delayed an extra 0.5 s, so the stars land one after another.
-		Vector3 old2 = star1.transform.localScale;			
+		Vector3 oldScale = star1.transform.localScale;			
 		star1.transform.localScale = new Vector3(40,40,1);			
-		iTween.ScaleTo(star1, iTween.Hash("scale", old2, "time",0.4f,"easetype",iTween.EaseType.easeInOutBounce,"delay",1.5f,"onstart", "EnableStar1Render","onstarttarget",gameObject));	
+		iTween.ScaleTo(star1, iTween.Hash("scale", oldScale, "time",0.4f,"easetype",iTween.EaseType.easeInOutBounce,"delay",1.5f,"onstart", "EnableStar1Render","onstarttarget",gameObject));	
 		
-		old2 = star2.transform.localScale;			
+		oldScale = star2.transform.localScale;			
 		star2.transform.localScale = new Vector3(40,40,1);			
-		iTween.ScaleTo(star2, iTween.Hash("scale", old2, "time",0.4f,"easetype",iTween.EaseType.easeInOutBounce,"delay",2.0f,"onstart", "EnableStar2Render","onstarttarget",gameObject));
+		iTween.ScaleTo(star2, iTween.Hash("scale", oldScale, "time",0.4f,"easetype",iTween.EaseType.easeInOutBounce,"delay",2.0f,"onstart", "EnableStar2Render","onstarttarget",gameObject));
 	}
 	
 	public void yildiz_3(){
@@ -55,18 +55,18 @@ public class levelFinished_anim : MonoBehaviour {
 		star2.SetActive(true);
 		star3.SetActive(true);
 		
-		Vector3 old2 = star1.transform.localScale;			
+		Vector3 oldScale = star1.transform.localScale;			
 		star1.transform.localScale = new Vector3(40,40,1);			
 		// The three-star sequence uses shorter 0.3 s tweens but the same staggered delays.
-		iTween.ScaleTo(star1, iTween.Hash("scale", old2, "time",0.3f,"easetype",iTween.EaseType.easeInOutBounce,"delay",1.0f,"onstart", "EnableStar1Render","onstarttarget",gameObject));	
+		iTween.ScaleTo(star1, iTween.Hash("scale", oldScale, "time",0.3f,"easetype",iTween.EaseType.easeInOutBounce,"delay",1.0f,"onstart", "EnableStar1Render","onstarttarget",gameObject));	
 		
-		old2 = star2.transform.localScale;			
+		oldScale = star2.transform.localScale;			
 		star2.transform.localScale = new Vector3(40,40,1);			
-		iTween.ScaleTo(star2, iTween.Hash("scale", old2, "time",0.3f,"easetype",iTween.EaseType.easeInOutBounce,"delay",1.5f,"onstart", "EnableStar2Render","onstarttarget",gameObject));
+		iTween.ScaleTo(star2, iTween.Hash("scale", oldScale, "time",0.3f,"easetype",iTween.EaseType.easeInOutBounce,"delay",1.5f,"onstart", "EnableStar2Render","onstarttarget",gameObject));
 		
-		old2 = star3.transform.localScale;			
+		oldScale = star3.transform.localScale;			
 		star3.transform.localScale = new Vector3(40,40,1);			
-		iTween.ScaleTo(star3, iTween.Hash("scale", old2, "time",0.3f,"easetype",iTween.EaseType.easeInOutBounce,"delay",2.0f,"onstart", "EnableStar3Render","onstarttarget",gameObject));
+		iTween.ScaleTo(star3, iTween.Hash("scale", oldScale, "time",0.3f,"easetype",iTween.EaseType.easeInOutBounce,"delay",2.0f,"onstart", "EnableStar3Render","onstarttarget",gameObject));
 	}
 
 	public void EnableStar1Render(){

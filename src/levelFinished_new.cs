@@ -13,7 +13,7 @@ public class levelFinished_new : MonoBehaviour
 	public GameObject gameOver_objesi;
 	public GameObject control;
 
-	private bool bool_degeri;
+	private bool bitis_kontrolu;
 
 	/// <summary>
 	/// Start arms the one-shot finish check for this level.
@@ -22,7 +22,7 @@ public class levelFinished_new : MonoBehaviour
 	{
 		// The check starts armed when the scene starts. Update will not call finished() until this
 		// is set.
-		bool_degeri = true;
+		bitis_kontrolu = true;
 	}
 	
 	public virtual void Update()
@@ -30,7 +30,7 @@ public class levelFinished_new : MonoBehaviour
 
 		// finished() runs every frame until it succeeds once, because the end conditions may be
 		// met some frames after the level ends.
-		if(bool_degeri) finished();		
+		if(bitis_kontrolu) finished();		
 	}
 	
 	/// <summary>
@@ -1443,7 +1443,7 @@ public class levelFinished_new : MonoBehaviour
 					// This is cleared only on the success path, so the finish screen and the star
 					// write happen once per enabled lifetime of this component. If the conditions
 					// are never met, finished() keeps running every frame.
-					bool_degeri = false;
+					bitis_kontrolu = false;
 				}
 			}
 	}
