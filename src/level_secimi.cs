@@ -126,7 +126,7 @@ public class level_secimi : UnityEngine.MonoBehaviour
     /// This holds the last free-drive draw, 0 to 4. The switch below reads it immediately, and
     /// nothing else in this class uses it.
     /// </summary>
-    private int random_sayi = default(int);
+    private int random_sayi;
     /// <summary>
     /// The car's starting rotation for free drive is set only as a yaw about the vertical axis.
     /// </summary>
@@ -136,9 +136,6 @@ public class level_secimi : UnityEngine.MonoBehaviour
     /// No other shown code reads them.
     /// </summary>
     private UnityEngine.Vector3 car_pozisyon;
-    public level_secimi()
-    {
-    }
     
     /// <summary>
     /// This runs after Awake, so bt is switched on only once the car has been placed and the
