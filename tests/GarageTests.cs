@@ -22,7 +22,7 @@ public class GarageTests : Game
 		Assert.False(On("jant0") || On("spoyler0") || On("egzoz0"));
 		Assert.Equal(0.2f, At("basma").y);
 		Assert.Equal(0.2f, Obj("slider").GetComponent<Slider>().value);
-		Assert.Equal(new Color(1, 0, 0, 1), ((menu)Obj("menu").GetComponent(typeof(menu))).renk_materyal.color);
+		Assert.Equal(new Color(1, 0, 0, 1), Obj("menu").GetComponent<menu>().renk_materyal.color);
 	}
 
 	[Fact]
