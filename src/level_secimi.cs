@@ -4,7 +4,7 @@
 public class level_secimi : UnityEngine.MonoBehaviour
 {
     /// <summary>
-    /// This field is never assigned or read in the shown code. Every flag read goes through
+    /// This field is never assigned or read. Every flag read goes through
     /// global::levels_button, the type.
     /// </summary>
     private levels_button levels_button;
@@ -133,7 +133,7 @@ public class level_secimi : UnityEngine.MonoBehaviour
     private UnityEngine.Quaternion car_aci;
     /// <summary>
     /// This and car_aci only stage the free-drive spot between the switch and the transform writes.
-    /// No other shown code reads them.
+    /// Nothing else reads them.
     /// </summary>
     private UnityEngine.Vector3 car_pozisyon;
     
